@@ -221,7 +221,7 @@ namespace Lormebex.Monitor {
 			TimeSpan difference = DateTime.Now.Subtract(om);
 
 			// Days truncates, so 1 day and 20 hours past OM still counts as day 2.
-			if(difference.Days >= 0) {
+			if(difference.Ticks >= 0) {
 				dzienCyklu = difference.Days + 1;
 			}
 

@@ -368,7 +368,7 @@ namespace Lormebex.Monitor
 				// Example: a period three days and a few hours ago gives Days 3, shown as day 4. A
 				// future date leaves days at 0.
 				var span = DateTime.Now.Subtract(this.Miesiaczka.Value);
-                if (span.Days >= 0)
+                if (span.Ticks >= 0)
                 {
                     days = span.Days + 1;
                 }
