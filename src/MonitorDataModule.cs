@@ -64,7 +64,7 @@ namespace Lormebex.Monitor {
       if(control is Page2) {
         Page2 ctrl = control as Page2;
 
-        map.Register(OM_KEY, (Control) ctrl.Miesiaczka, typeof(DateTime));
+        map.Register(OM_KEY, ctrl.Miesiaczka, typeof(DateTime));
         map.Register(DZIEN_KEY, ctrl.DzienCyklu, typeof(String));
 				// Bound to the whole page rather than a single box, as ENABLED_DATA_KEY is below.
 				map.Register(CYKL_KEY,  ctrl, typeof(System.Windows.Forms.RadioButton));
@@ -153,49 +153,28 @@ namespace Lormebex.Monitor {
 				dni[19].SetData(page.dzien19);
 				dni[20].SetData(page.dzien20);
 
-				Dzien dzien1 = page.dzien1;
-				Dzien dzien2 = page.dzien2;
-				Dzien dzien3 = page.dzien3;
-				Dzien dzien4 = page.dzien4;
-				Dzien dzien5 = page.dzien5;
-				Dzien dzien6 = page.dzien6;
-				Dzien dzien7 = page.dzien7;
-				Dzien dzien8 = page.dzien8;
-				Dzien dzien9 = page.dzien9;
-				Dzien dzien10 = page.dzien10;
-				Dzien dzien11 = page.dzien11;
-				Dzien dzien12 = page.dzien12;
-				Dzien dzien13 = page.dzien13;
-				Dzien dzien14 = page.dzien14;
-				Dzien dzien15 = page.dzien15;
-				Dzien dzien16 = page.dzien16;
-				Dzien dzien17 = page.dzien17;
-				Dzien dzien18 = page.dzien18;
-				Dzien dzien19 = page.dzien19;
-				Dzien dzien20 = page.dzien20;
-
 				// Every row is disabled first and only the current one is re-enabled afterwards.
 				// Reversing these steps would leave all rows locked.
 				page.dzien20.Enabled = false;
 				page.dzien19.Enabled = false;
-				dzien18.Enabled = false;
-				dzien17.Enabled = false;
-				dzien16.Enabled = false;
-				dzien15.Enabled = false;
-				dzien14.Enabled = false;
-				dzien13.Enabled = false;
-				dzien12.Enabled = false;
-				dzien11.Enabled = false;
-				dzien10.Enabled = false;
-				dzien9.Enabled = false;
-				dzien8.Enabled = false;
-				dzien7.Enabled = false;
-				dzien6.Enabled = false;
-				dzien5.Enabled = false;
-				dzien4.Enabled = false;
-				dzien3.Enabled = false;
-				dzien2.Enabled = false;
-				dzien1.Enabled = false;
+				page.dzien18.Enabled = false;
+				page.dzien17.Enabled = false;
+				page.dzien16.Enabled = false;
+				page.dzien15.Enabled = false;
+				page.dzien14.Enabled = false;
+				page.dzien13.Enabled = false;
+				page.dzien12.Enabled = false;
+				page.dzien11.Enabled = false;
+				page.dzien10.Enabled = false;
+				page.dzien9.Enabled = false;
+				page.dzien8.Enabled = false;
+				page.dzien7.Enabled = false;
+				page.dzien6.Enabled = false;
+				page.dzien5.Enabled = false;
+				page.dzien4.Enabled = false;
+				page.dzien3.Enabled = false;
+				page.dzien2.Enabled = false;
+				page.dzien1.Enabled = false;
 
 				Dzien current = FindCurrentDzien(page);
 				if(current != null) {
