@@ -365,8 +365,8 @@ namespace Lormebex.Monitor {
 			DataList dni = GetDataList(DNI_KEY);
 
 			// Empty rows add nothing, so only measured days appear.
-			for(Int32 control = 1; control <= dni.Count; control++) {
-				render = dni[control].FillRender(render);
+			for(Int32 dzien = 1; dzien <= dni.Count; dzien++) {
+				render = dni[dzien].FillRender(render);
 			}
 
       if(!EmptyVal(KOMENTARZ_KEY)) {
